@@ -17,7 +17,7 @@ public class GantryEntityFrameworkCoreModule : AbpModule
     /// <summary>
     /// How long a crane or node list read through the cache is kept before it is read again.
     /// </summary>
-    public static readonly TimeSpan CacheExpiration = TimeSpan.FromMinutes(1);
+    internal static readonly TimeSpan CacheExpiration = TimeSpan.FromMinutes(1);
 
     public override void ConfigureServices(ServiceConfigurationContext context)
     {
