@@ -19,10 +19,7 @@ public class GantryRecord : Entity<Guid>, IMultiTenant, IHasExtraProperties
     /// full double precision.
     /// </summary>
     private const string DecimalColumnType = "decimal(18,2)";
-    /// <summary>
-    /// Tenant id is nullable; the default! initializer is only there to quiet nullable warnings.
-    /// </summary>
-    public virtual Guid? TenantId { get; set; } = default!;
+    public virtual Guid? TenantId { get; set; }
     /// <summary>
     /// No length limit is set here, unlike the other records, which cap the device number at 64.
     /// </summary>
