@@ -32,7 +32,7 @@ public class GantryFaceEmployee : FullAuditedEntity<Guid>, IMultiTenant
     [MaxLength(64)]
     public virtual string Code { get; set; }
 
-    #region polt
+    #region 个人信息
 
     /// <summary>
     /// 图片链接
